@@ -25,7 +25,7 @@ public class Porte : MonoBehaviour
     {
         // The door counts as open only when the child "Sparkle Rising" sits at exactly -0.2 local
         // y, and the player must be closer than 2.5 units.
-        if (this.transform.Find("Sparkle Rising").transform.localPosition.y == -0.2f && !(Vector3.Distance(GameObject.Find("Player").transform.position, this.transform.position) >= 2.5f))
+        if (this.transform.Find("Sparkle Rising").localPosition.y == -0.2f && !(Vector3.Distance(GameObject.Find("Player").transform.position, this.transform.position) >= 2.5f))
         {
             // Fixed room order: title, prototype, salle2 to salle5, then end; a scene outside this
             // list loads nothing.
